@@ -1,9 +1,7 @@
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
 using Il2CppInterop.Runtime.Runtime;
 using System;
-using Il2CppSystem.Reflection;
 using Il2CppInterop.Common;
 using UnityEngine.Rendering;
 using Il2CppInterop.Common.Attributes;

@@ -2,7 +2,6 @@ using System;
 using Il2CppInterop.Runtime;
 using System.Runtime.CompilerServices;
 using UnityEngine;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using BrisaFen.Nature.Rendering;

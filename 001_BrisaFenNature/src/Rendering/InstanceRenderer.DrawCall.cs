@@ -4,13 +4,10 @@ namespace BrisaFen.Nature.Rendering
     using global::System.Runtime.InteropServices;
     using global::Il2CppInterop.Common.Attributes;
     using global::Il2CppInterop.Runtime;
-    using global::Il2CppInterop.Runtime.Attributes;
     using global::Il2CppInterop.Runtime.InteropTypes;
     using global::Il2CppInterop.Runtime.InteropTypes.Arrays;
-    using global::Il2CppInterop.Runtime.Injection;
     using global::Il2CppInterop.Runtime.Runtime;
     using global::System;
-    using i32 = Il2CppSystem.Int32;
     using global::UnityEngine;
     
     public unsafe partial class InstanceRenderer<T> : Il2CppSystem.Object where T : InstanceRenderer<T>.DrawCall

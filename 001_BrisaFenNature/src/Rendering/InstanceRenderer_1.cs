@@ -7,14 +7,11 @@ namespace BrisaFen.Nature.Rendering
     using global::System.Runtime.InteropServices;
     using global::Il2CppInterop.Common.Attributes;
     using global::Il2CppInterop.Runtime;
-    using global::Il2CppInterop.Runtime.Attributes;
     using global::Il2CppInterop.Runtime.InteropTypes;
     using global::Il2CppInterop.Runtime.InteropTypes.Arrays;
-    using global::Il2CppInterop.Runtime.Injection;
     using global::Il2CppInterop.Runtime.Runtime;
     using global::System;
     using global::UnityEngine;
-    using i32 = Il2CppSystem.Int32;
     
     public unsafe partial class InstanceRenderer<T> : Il2CppSystem.Object where T : InstanceRenderer<T>.DrawCall
     {
@@ -222,6 +219,21 @@ namespace BrisaFen.Nature.Rendering
             // The virtual lookup uses the pointer without the null check, but the NotNull call
             // above has already thrown if it is missing.
             IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BrisaFen.Nature.Rendering.InstanceRenderer<T>.NativeMethodInfoPtr_OnRender_Protected_Abstract_Virtual_New_Void_Zone_Material_RenderTexture_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+        
+        /// <summary>
+        /// Abstract on the native side, like OnRender, so it is dispatched through the object's
+        /// virtual table to the renderer class's override.
+        /// </summary>
+        [CallerCount(0)]
+        public virtual unsafe void OnRenderBatch(T drawCall)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc;
+            IntPtr* ptr = stackalloc IntPtr[1];
+            *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(drawCall);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BrisaFen.Nature.Rendering.InstanceRenderer<T>.NativeMethodInfoPtr_OnRenderBatch_Protected_Abstract_Virtual_New_Void_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         

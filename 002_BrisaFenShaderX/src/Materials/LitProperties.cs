@@ -36,7 +36,7 @@ namespace BrisaFen.ShaderX.Materials
         public unsafe LitProperties() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LitProperties>.NativeClassPtr))
         {
             IntPtr exception = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             // Rethrows any exception the native constructor raised as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
