@@ -1,0 +1,60 @@
+using System;
+using BrisaFen.Nature;
+using BrisaFen.Nature.Interaction;
+using BrisaFen.Nature.Overlay;
+using BrisaFen.Nature.Rendering;
+using GameRuntime;
+using Il2CppSystem.Collections.Generic;
+using UnityEngine;
+using Xunit;
+
+namespace BrisaFen.Tests
+{
+    public class CullerTests
+    {
+        public CullerTests()
+        {
+            Game.Calls.Clear();
+        }
+
+        [Fact]
+        public void Instance_and_culler_members_reach_the_body_of_the_objects_own_class()
+        {
+            IntPtr collider = Game.Class<NatureCollider>();
+            Game.Override(collider, Game.Class<IInstance>(), 100663554, "NatureCollider.get_IsVisible", result: (self, _) => Host.Box(Game.Get<NatureCollider>(self)._IsVisible_k__BackingField));
+            Game.Override(collider, Game.Class<IInstance>(), 100663556, "NatureCollider.get_Matrix", result: (self, _) => Host.Box(Game.Get<NatureCollider>(self)._Matrix_k__BackingField));
+            Game.Override(Game.Class<InteractionRenderer.InteractionCuller>(), Game.Class<ICuller>(), 100663557, "InteractionCuller.Cull", 2);
+            NatureCollider natureCollider = Game.New<NatureCollider>();
+            natureCollider._IsVisible_k__BackingField = true;
+            natureCollider._Matrix_k__BackingField = new Matrix4x4 { m03 = 7, m33 = 1 };
+            IInstance instance = new IInstance(natureCollider.Pointer);
+            ICuller culler = new ICuller(Game.New<InteractionRenderer.InteractionCuller>().Pointer);
+            Zone zone = Game.New<InteractionZone>();
+            List<IInstance> instances = new List<IInstance>();
+
+            Assert.True(instance.IsVisible);
+            Assert.Equal(new Matrix4x4 { m03 = 7, m33 = 1 }, instance.Matrix);
+            culler.Cull(zone, instances);
+            Assert.Equal(new[] { Game.Call("NatureCollider.get_IsVisible", natureCollider), Game.Call("NatureCollider.get_Matrix", natureCollider), Game.Call("InteractionCuller.Cull", culler, zone, instances) }, Game.Calls);
+        }
+
+        [Fact]
+        public void Interaction_and_overlay_cullers_call_their_own_Cull_directly()
+        {
+            Game.On(Game.Class<InteractionRenderer.InteractionCuller>(), 100663689, "InteractionCuller.Cull", 2);
+            Game.On(Game.Class<OverlayRenderer.OverlayCuller>(), 100663650, "OverlayCuller.Cull", 2);
+            // A direct call does not look at the object's class, so these overrides are never reached.
+            Game.Override(Game.Class<InteractionRenderer.InteractionCuller>(), Game.Class<InteractionRenderer.InteractionCuller>(), 100663689, "overridden Cull", 2);
+            Game.Override(Game.Class<OverlayRenderer.OverlayCuller>(), Game.Class<OverlayRenderer.OverlayCuller>(), 100663650, "overridden Cull", 2);
+            InteractionRenderer.InteractionCuller interaction = Game.New<InteractionRenderer.InteractionCuller>();
+            OverlayRenderer.OverlayCuller overlay = Game.New<OverlayRenderer.OverlayCuller>();
+            Zone zone = Game.New<OverlayZone>();
+            List<IInstance> instances = new List<IInstance>();
+
+            interaction.Cull(zone, instances);
+            overlay.Cull(zone, null);
+
+            Assert.Equal(new[] { Game.Call("InteractionCuller.Cull", interaction, zone, instances), Game.Call("OverlayCuller.Cull", overlay, zone, null) }, Game.Calls);
+        }
+    }
+}
