@@ -101,10 +101,6 @@ namespace Il2CppSystem.Collections.Generic
 
     public class Dictionary<TKey, TValue> : Object
     {
-        public Dictionary() : base(IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections.Generic", "Dictionary`2")))
-        {
-        }
-
         public Dictionary(IntPtr pointer) : base(pointer)
         {
         }

@@ -88,17 +88,11 @@ namespace UnityEngine
             m_Center = center;
             m_Extents = new Vector3(size.x * 0.5f, size.y * 0.5f, size.z * 0.5f);
         }
-
-        public Vector3 center => m_Center;
-
-        public Vector3 extents => m_Extents;
     }
 
     public enum RenderTextureFormat
     {
-        ARGB32 = 0,
         ARGBHalf = 2,
-        RFloat = 14,
         RHalf = 15
     }
 
