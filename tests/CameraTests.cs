@@ -11,13 +11,8 @@ using Camera = BrisaFen.Nature.Rendering.Camera;
 
 namespace BrisaFen.Tests
 {
-    public class CameraTests
+    public class CameraTests : GameTests
     {
-        public CameraTests()
-        {
-            Game.Calls.Clear();
-        }
-
         [Fact]
         public void Nature_cameras_read_matrices_position_rotation_and_texture_from_the_game_fit_to_a_zone_and_dispose()
         {

@@ -10,13 +10,8 @@ using Xunit;
 
 namespace BrisaFen.Tests
 {
-    public class CullerTests
+    public class CullerTests : GameTests
     {
-        public CullerTests()
-        {
-            Game.Calls.Clear();
-        }
-
         [Fact]
         public void Instance_and_culler_members_reach_the_body_of_the_objects_own_class()
         {

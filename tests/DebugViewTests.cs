@@ -5,13 +5,8 @@ using Xunit;
 
 namespace BrisaFen.Tests
 {
-    public class DebugViewTests
+    public class DebugViewTests : GameTests
     {
-        public DebugViewTests()
-        {
-            Game.Calls.Clear();
-        }
-
         [Fact]
         public void Debug_views_are_constructed_by_the_game_and_forward_OnGUI_and_OnDrawGizmos()
         {
@@ -37,12 +32,11 @@ namespace BrisaFen.Tests
         }
     }
 
-    public class LitPropertiesTests
+    public class LitPropertiesTests : GameTests
     {
         [Fact]
         public void A_new_LitProperties_runs_the_games_constructor_on_its_own_object()
         {
-            Game.Calls.Clear();
             Game.On(Game.Class<LitProperties>(), 100663352, ".ctor");
 
             LitProperties properties = new LitProperties();

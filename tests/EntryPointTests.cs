@@ -8,14 +8,9 @@ using PerCameraData = BrisaFen.Nature.Interaction.InteractionEntryPoint.PerCamer
 
 namespace BrisaFen.Tests
 {
-    public class EntryPointTests
+    public class EntryPointTests : GameTests
     {
         private readonly IntPtr klass = Game.Class<InteractionEntryPoint>();
-
-        public EntryPointTests()
-        {
-            Game.Calls.Clear();
-        }
 
         [Fact]
         public void Instance_set_and_read_back_through_the_game_and_Initialize_gives_a_new_one()

@@ -9,13 +9,8 @@ using Xunit;
 namespace BrisaFen.Tests
 {
     /// <summary>The errors that the wrappers check.</summary>
-    public class ErrorTests
+    public class ErrorTests : GameTests
     {
-        public ErrorTests()
-        {
-            Game.Calls.Clear();
-        }
-
         [Fact]
         public void A_wrapper_without_a_native_object_throws_before_any_native_call()
         {

@@ -71,4 +71,13 @@ namespace BrisaFen.Tests
             return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<T>(pointer);
         }
     }
+
+    /// <summary>Each test starts with no calls recorded.</summary>
+    public abstract class GameTests
+    {
+        protected GameTests()
+        {
+            Game.Calls.Clear();
+        }
+    }
 }

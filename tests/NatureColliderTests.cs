@@ -10,14 +10,9 @@ using Xunit;
 
 namespace BrisaFen.Tests
 {
-    public class NatureColliderTests
+    public class NatureColliderTests : GameTests
     {
         private readonly IntPtr klass = Game.Class<NatureCollider>();
-
-        public NatureColliderTests()
-        {
-            Game.Calls.Clear();
-        }
 
         [Fact]
         public void A_nature_collider_reads_its_shape_and_state_from_the_game_and_sets_its_mesh_through_it()

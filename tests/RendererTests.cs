@@ -16,13 +16,8 @@ using OverlayBase = BrisaFen.Nature.Rendering.InstanceRenderer<BrisaFen.Nature.O
 
 namespace BrisaFen.Tests
 {
-    public class RendererTests
+    public class RendererTests : GameTests
     {
-        public RendererTests()
-        {
-            Game.Calls.Clear();
-        }
-
         [Fact]
         public void InstanceRenderer_hands_the_game_its_parts_renders_culls_and_reads_its_state()
         {

@@ -8,11 +8,10 @@ using Xunit;
 
 namespace BrisaFen.Tests
 {
-    public class ZoneTests
+    public class ZoneTests : GameTests
     {
         public ZoneTests()
         {
-            Game.Calls.Clear();
             System.IntPtr zone = Game.Class<Zone>();
             Game.On(zone, 100663497, "get_Size", result: (self, _) => Host.Box(Game.Get<Zone>(self)._size));
             Game.On(zone, 100663499, "get_Position", result: (self, _) => Host.Box(Game.Get<Zone>(self)._position));
