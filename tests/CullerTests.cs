@@ -34,11 +34,11 @@ namespace BrisaFen.Tests
         }
 
         [Fact]
-        public void Interaction_and_overlay_cullers_call_their_own_Cull_directly()
+        public void Overlay_culler_runs_the_override_of_its_object_and_interaction_culler_its_final_Cull()
         {
             Game.On(Game.Class<InteractionRenderer.InteractionCuller>(), 100663689, "InteractionCuller.Cull", 2);
             Game.On(Game.Class<OverlayRenderer.OverlayCuller>(), 100663650, "OverlayCuller.Cull", 2);
-            // A direct call does not look at the object's class, so these overrides are never reached.
+            // InteractionCuller's Cull is final in the game, so it is called directly and an override is not looked up.
             Game.Override(Game.Class<InteractionRenderer.InteractionCuller>(), Game.Class<InteractionRenderer.InteractionCuller>(), 100663689, "overridden Cull", 2);
             Game.Override(Game.Class<OverlayRenderer.OverlayCuller>(), Game.Class<OverlayRenderer.OverlayCuller>(), 100663650, "overridden Cull", 2);
             InteractionRenderer.InteractionCuller interaction = Game.New<InteractionRenderer.InteractionCuller>();
@@ -49,7 +49,7 @@ namespace BrisaFen.Tests
             interaction.Cull(zone, instances);
             overlay.Cull(zone, null);
 
-            Assert.Equal(new[] { Game.Call("InteractionCuller.Cull", interaction, zone, instances), Game.Call("OverlayCuller.Cull", overlay, zone, null) }, Game.Calls);
+            Assert.Equal(new[] { Game.Call("InteractionCuller.Cull", interaction, zone, instances), Game.Call("overridden Cull", overlay, zone, null) }, Game.Calls);
         }
     }
 }

@@ -111,14 +111,16 @@ namespace BrisaFen.Nature.Overlay
             var perCameraData = Cameras[camera.GetInstanceID()] = new PerCameraData(renderCamera);
             renderCamera.enabled = false;
             var renderer = perCameraData.Renderer = new OverlayRenderer();
-            var zone = perCameraData.Zone = camera.gameObject.AddComponent<OverlayZone>();
+            // The zone and its camera get their own GameObject, a child of the user's camera, so
+            // that Dispose destroys only them.
+            var zone = perCameraData.Zone = new GameObject("OverlayZone").AddComponent<OverlayZone>();
             zone.hideFlags = HideFlags.HideAndDontSave;
             zone.Initialize();
             zone.Renderer = renderer;
             zone.OverlayMode = (OverlayMode)Configuration.QualitySettings.OverlayQuality.Value.OverlayMode;
             zone.Init = renderCamera.transform.position;
             zone.transform.parent = camera.transform;
-            var manager = perCameraData.Camera = camera.gameObject.AddComponent<OverlayCamera>();
+            var manager = perCameraData.Camera = zone.gameObject.AddComponent<OverlayCamera>();
             manager.hideFlags = HideFlags.HideAndDontSave;
             manager.Zone = zone;
             manager.enabled = false;
@@ -134,7 +136,9 @@ namespace BrisaFen.Nature.Overlay
 
         public void Dispose(PerCameraData perCameraData)
         {
-            UnityEngine.Object.Destroy(perCameraData.Zone.gameObject);
+            // A zone that is already destroyed has no GameObject to read; the entry is still removed.
+            if (perCameraData.Zone != null)
+                UnityEngine.Object.Destroy(perCameraData.Zone.gameObject);
 
             // The key is the render camera's instance ID, the same one Setup used when adding the
             // entry.
@@ -145,9 +149,10 @@ namespace BrisaFen.Nature.Overlay
         public void RemoveUnusedCameras()
         {
             // ToArray copies the entries first because Dispose removes keys, and removing from the
-            // dictionary while enumerating it directly would throw.
+            // dictionary while enumerating it directly would throw. A destroyed camera has no
+            // GameObject to read, so its entry is disposed as well.
             foreach (var kvp in Cameras.ToArray())
-                if (kvp.Value.RenderCamera.gameObject.activeSelf == false)
+                if (kvp.Value.RenderCamera == null || kvp.Value.RenderCamera.gameObject.activeSelf == false)
                     Dispose(kvp.Value);
         }
     }

@@ -152,9 +152,9 @@ namespace BrisaFen.Nature.Overlay
                 IntPtr* intPtr2 = stackalloc IntPtr[2];
                 *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(zone);
                 *(intPtr2 + checked((uint)1) * (ulong)sizeof(void *) / (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(instances);
-                // Cull is invoked directly on its method pointer with no virtual lookup, so a
-                // native override in a subclass would not be dispatched from here.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfo_Cull, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)intPtr2, out var exception_ptr);
+                // Cull is virtual, so it is looked up on the native object and a native override in
+                // a subclass runs instead of the base Cull.
+                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfo_Cull), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)intPtr2, out var exception_ptr);
                 if (exception_ptr != default(IntPtr))
                 {
                     throw new global::Il2CppInterop.Runtime.Il2CppException(exception_ptr);
