@@ -21,10 +21,9 @@ namespace BrisaFen.Nature.Overlay
             public override unsafe void Reset()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr* intPtr2 = null;
                 // Dispatches through il2cpp_object_get_virtual_method so a native subclass's Reset
                 // override runs; the argument array is null because Reset takes no parameters.
-                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfo_Reset), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)intPtr2, out var exception_ptr);
+                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfo_Reset), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception_ptr);
                 // Any managed exception raised on the native side comes back through exception_ptr
                 // instead of unwinding, so it is rethrown here; dropping this check would let
                 // failures pass silently.
@@ -56,8 +55,7 @@ namespace BrisaFen.Nature.Overlay
             /// </summary>
             public unsafe OverlayDrawCall() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OverlayDrawCall>.NativeClassPtr))
             {
-                IntPtr* intPtr2 = null;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfo_Ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)intPtr2, out var exception_ptr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfo_Ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception_ptr);
                 if (exception_ptr != default(IntPtr))
                 {
                     throw new global::Il2CppInterop.Runtime.Il2CppException(exception_ptr);
@@ -81,7 +79,7 @@ namespace BrisaFen.Nature.Overlay
                     // Reads the raw reference at the field's runtime offset; a zero pointer maps
                     // to null rather than to a wrapper around nothing.
                     IntPtr intPtr2 = *(IntPtr*)(intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfo_f_Mask));
-                    if ((intPtr2 == (IntPtr)0) ? true : false)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         return null;
                     }
@@ -103,7 +101,7 @@ namespace BrisaFen.Nature.Overlay
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr2 = *(IntPtr*)(intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfo_f_ColorTexture));
-                    if ((intPtr2 == (IntPtr)0) ? true : false)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         return null;
                     }
@@ -124,7 +122,7 @@ namespace BrisaFen.Nature.Overlay
                     // The list is native, so changes made through the returned wrapper land in the
                     // draw call's own list and are not copied.
                     IntPtr intPtr2 = *(IntPtr*)(intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfo_f_Colors));
-                    if ((intPtr2 == (IntPtr)0) ? true : false)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         return null;
                     }
@@ -151,7 +149,7 @@ namespace BrisaFen.Nature.Overlay
                 // zone first, then instances.
                 IntPtr* intPtr2 = stackalloc IntPtr[2];
                 *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(zone);
-                *(intPtr2 + checked((uint)1) * (ulong)sizeof(void *) / (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(instances);
+                intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(instances);
                 // Cull is virtual, so it is looked up on the native object and a native override in
                 // a subclass runs instead of the base Cull.
                 IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfo_Cull), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)intPtr2, out var exception_ptr);
@@ -173,8 +171,7 @@ namespace BrisaFen.Nature.Overlay
 
             public unsafe OverlayCuller() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OverlayCuller>.NativeClassPtr))
             {
-                IntPtr* intPtr2 = null;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfo_Ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)intPtr2, out var exception_ptr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfo_Ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception_ptr);
                 if (exception_ptr != default(IntPtr))
                 {
                     throw new global::Il2CppInterop.Runtime.Il2CppException(exception_ptr);
@@ -256,7 +253,7 @@ namespace BrisaFen.Nature.Overlay
                 // Instance field read at its runtime offset; zero means no mesh has been assigned
                 // and the getter returns null.
                 IntPtr intPtr2 = *(IntPtr*)(intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfo_f__sphereCollider));
-                if ((intPtr2 == (IntPtr)0) ? true : false)
+                if (intPtr2 == IntPtr.Zero)
                 {
                     return null;
                 }
@@ -277,7 +274,7 @@ namespace BrisaFen.Nature.Overlay
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr2 = *(IntPtr*)(intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfo_f__boxCollider));
-                if ((intPtr2 == (IntPtr)0) ? true : false)
+                if (intPtr2 == IntPtr.Zero)
                 {
                     return null;
                 }
@@ -296,7 +293,7 @@ namespace BrisaFen.Nature.Overlay
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr2 = *(IntPtr*)(intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfo_f__capsuleCollider));
-                if ((intPtr2 == (IntPtr)0) ? true : false)
+                if (intPtr2 == IntPtr.Zero)
                 {
                     return null;
                 }
@@ -329,8 +326,8 @@ namespace BrisaFen.Nature.Overlay
             // changing the order would bind arguments to the wrong parameters.
             IntPtr* intPtr2 = stackalloc IntPtr[3];
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(zone);
-            *(intPtr2 + checked((uint)1) * (ulong)sizeof(void *) / (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(renderMaterial);
-            *(intPtr2 + checked((uint)2) * (ulong)sizeof(void *) / (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(data);
+            intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(renderMaterial);
+            intPtr2[2] = IL2CPP.Il2CppObjectBaseToPtr(data);
             // The virtual lookup lets a native override of OnRender run instead of the base
             // implementation.
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfo_OnRender), intPtr, (void **)intPtr2, out var exception_ptr);
@@ -373,7 +370,7 @@ namespace BrisaFen.Nature.Overlay
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* intPtr2 = stackalloc IntPtr[2];
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(natureOverlay);
-            *(intPtr2 + checked((uint)1) * (ulong)sizeof(void *) / (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(collider);
+            intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(collider);
             // Non-virtual call: AddMeshFromCollider is invoked straight from its stored method
             // pointer with natureOverlay and collider as the two arguments.
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfo_AddMeshFromCollider, intPtr, (void **)intPtr2, out var exception_ptr);

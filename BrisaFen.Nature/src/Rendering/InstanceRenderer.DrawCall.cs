@@ -99,16 +99,15 @@ namespace BrisaFen.Nature.Rendering
                     IntPtr num;
                     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BrisaFen.Nature.Rendering.InstanceRenderer<T>.DrawCall.NativeMethodInfoPtr_get_Mesh_Public_get_Mesh_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                     Il2CppException.RaiseExceptionIfNecessary(num);
-                    IntPtr intPtr2 = intPtr;
                     Mesh result;
                     // A null Mesh from native code gives null and no wrapper.
-                    if (intPtr == (IntPtr)0)
+                    if (intPtr == IntPtr.Zero)
                     {
                         result = null;
                     }
                     else
                     {
-                        result = Il2CppObjectPool.Get<Mesh>(intPtr2);
+                        result = Il2CppObjectPool.Get<Mesh>(intPtr);
                     }
                     return result;
                 }
@@ -121,8 +120,8 @@ namespace BrisaFen.Nature.Rendering
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr num;
                     IntPtr* ptr = stackalloc IntPtr[1];
-                    *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                    IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(BrisaFen.Nature.Rendering.InstanceRenderer<T>.DrawCall.NativeMethodInfoPtr_set_Mesh_Public_set_Void_Mesh_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+                    *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    IL2CPP.il2cpp_runtime_invoke(BrisaFen.Nature.Rendering.InstanceRenderer<T>.DrawCall.NativeMethodInfoPtr_set_Mesh_Public_set_Void_Mesh_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
                     Il2CppException.RaiseExceptionIfNecessary(num);
                 }
             }
@@ -141,15 +140,14 @@ namespace BrisaFen.Nature.Rendering
                     IntPtr num;
                     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BrisaFen.Nature.Rendering.InstanceRenderer<T>.DrawCall.NativeMethodInfoPtr_get_Properties_Public_get_MaterialPropertyBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                     Il2CppException.RaiseExceptionIfNecessary(num);
-                    IntPtr intPtr2 = intPtr;
                     MaterialPropertyBlock result;
-                    if (intPtr == (IntPtr)0)
+                    if (intPtr == IntPtr.Zero)
                     {
                         result = null;
                     }
                     else
                     {
-                        result = Il2CppObjectPool.Get<MaterialPropertyBlock>(intPtr2);
+                        result = Il2CppObjectPool.Get<MaterialPropertyBlock>(intPtr);
                     }
                     return result;
                 }
@@ -162,7 +160,7 @@ namespace BrisaFen.Nature.Rendering
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num;
                 // This picks the override for the object's real native class.
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BrisaFen.Nature.Rendering.InstanceRenderer<T>.DrawCall.NativeMethodInfoPtr_Reset_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
+                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BrisaFen.Nature.Rendering.InstanceRenderer<T>.DrawCall.NativeMethodInfoPtr_Reset_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
             
@@ -175,7 +173,7 @@ namespace BrisaFen.Nature.Rendering
             public unsafe DrawCall() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BrisaFen.Nature.Rendering.InstanceRenderer<T>.DrawCall>.NativeClassPtr))
             {
                 IntPtr exc;
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(BrisaFen.Nature.Rendering.InstanceRenderer<T>.DrawCall.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+                IL2CPP.il2cpp_runtime_invoke(BrisaFen.Nature.Rendering.InstanceRenderer<T>.DrawCall.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             
@@ -190,7 +188,7 @@ namespace BrisaFen.Nature.Rendering
             {
                 get
                 {
-                    IntPtr ptr = ((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BrisaFen.Nature.Rendering.InstanceRenderer<T>.DrawCall.NativeFieldInfoPtr__Pass_k__BackingField);
+                    IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BrisaFen.Nature.Rendering.InstanceRenderer<T>.DrawCall.NativeFieldInfoPtr__Pass_k__BackingField);
                     return *(int*)ptr;
                 }
                 set
@@ -204,10 +202,10 @@ namespace BrisaFen.Nature.Rendering
             {
                 get
                 {
-                    IntPtr obj = ((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BrisaFen.Nature.Rendering.InstanceRenderer<T>.DrawCall.NativeFieldInfoPtr__Mesh_k__BackingField);
+                    IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BrisaFen.Nature.Rendering.InstanceRenderer<T>.DrawCall.NativeFieldInfoPtr__Mesh_k__BackingField);
                     IntPtr ptr = *(IntPtr*)obj;
                     Mesh result;
-                    if (ptr == (IntPtr)0)
+                    if (ptr == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -232,10 +230,10 @@ namespace BrisaFen.Nature.Rendering
             {
                 get
                 {
-                    IntPtr obj = ((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BrisaFen.Nature.Rendering.InstanceRenderer<T>.DrawCall.NativeFieldInfoPtr_Matrices);
+                    IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BrisaFen.Nature.Rendering.InstanceRenderer<T>.DrawCall.NativeFieldInfoPtr_Matrices);
                     IntPtr ptr = *(IntPtr*)obj;
                     Il2CppStructArray<Matrix4x4> result;
-                    if (ptr == (IntPtr)0)
+                    if (ptr == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -258,10 +256,10 @@ namespace BrisaFen.Nature.Rendering
             {
                 get
                 {
-                    IntPtr obj = ((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BrisaFen.Nature.Rendering.InstanceRenderer<T>.DrawCall.NativeFieldInfoPtr__Properties_k__BackingField);
+                    IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BrisaFen.Nature.Rendering.InstanceRenderer<T>.DrawCall.NativeFieldInfoPtr__Properties_k__BackingField);
                     IntPtr ptr = *(IntPtr*)obj;
                     MaterialPropertyBlock result;
-                    if (ptr == (IntPtr)0)
+                    if (ptr == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -286,7 +284,7 @@ namespace BrisaFen.Nature.Rendering
             {
                 get
                 {
-                    IntPtr ptr = ((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BrisaFen.Nature.Rendering.InstanceRenderer<T>.DrawCall.NativeFieldInfoPtr_MatricesLength);
+                    IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BrisaFen.Nature.Rendering.InstanceRenderer<T>.DrawCall.NativeFieldInfoPtr_MatricesLength);
                     return *(int*)ptr;
                 }
                 set

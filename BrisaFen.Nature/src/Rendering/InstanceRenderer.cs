@@ -175,14 +175,14 @@ namespace BrisaFen.Nature.Rendering
             // There is one slot per native parameter, each holding a native object pointer. The
             // managed string is converted to a new native string first.
             IntPtr* ptr = stackalloc IntPtr[5];
-            *(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(name);
-            *(IntPtr*)((byte*)ptr + (nint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(camera);
-            *(IntPtr*)((byte*)ptr + (nint)2 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(culler);
-            *(IntPtr*)((byte*)ptr + (nint)3 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(renderMaterial);
-            *(IntPtr*)((byte*)ptr + (nint)4 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(blitMaterial);
+            *ptr = IL2CPP.ManagedStringToIl2Cpp(name);
+            ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(camera);
+            ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(culler);
+            ptr[3] = IL2CPP.Il2CppObjectBaseToPtr(renderMaterial);
+            ptr[4] = IL2CPP.Il2CppObjectBaseToPtr(blitMaterial);
             // This is a non-virtual invoke. The constructor of this exact class runs, even when
             // the object belongs to a subclass.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(BrisaFen.Nature.Rendering.InstanceRenderer<T>.NativeMethodInfoPtr__ctor_Public_Void_String_Camera_ICuller_Material_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            IL2CPP.il2cpp_runtime_invoke(BrisaFen.Nature.Rendering.InstanceRenderer<T>.NativeMethodInfoPtr__ctor_Public_Void_String_Camera_ICuller_Material_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -197,9 +197,9 @@ namespace BrisaFen.Nature.Rendering
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
             IntPtr* ptr = stackalloc IntPtr[2];
-            *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(zone);
-            *(IntPtr*)((byte*)ptr + (nint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(instances);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(BrisaFen.Nature.Rendering.InstanceRenderer<T>.NativeMethodInfoPtr_Render_Public_Void_Zone_List_1_IInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(zone);
+            ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(instances);
+            IL2CPP.il2cpp_runtime_invoke(BrisaFen.Nature.Rendering.InstanceRenderer<T>.NativeMethodInfoPtr_Render_Public_Void_Zone_List_1_IInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -213,12 +213,12 @@ namespace BrisaFen.Nature.Rendering
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
             IntPtr* ptr = stackalloc IntPtr[3];
-            *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(zone);
-            *(IntPtr*)((byte*)ptr + (nint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(renderMaterial);
-            *(IntPtr*)((byte*)ptr + (nint)2 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(data);
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(zone);
+            ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(renderMaterial);
+            ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(data);
             // The virtual lookup uses the pointer without the null check, but the NotNull call
             // above has already thrown if it is missing.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BrisaFen.Nature.Rendering.InstanceRenderer<T>.NativeMethodInfoPtr_OnRender_Protected_Abstract_Virtual_New_Void_Zone_Material_RenderTexture_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BrisaFen.Nature.Rendering.InstanceRenderer<T>.NativeMethodInfoPtr_OnRender_Protected_Abstract_Virtual_New_Void_Zone_Material_RenderTexture_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -232,8 +232,8 @@ namespace BrisaFen.Nature.Rendering
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
             IntPtr* ptr = stackalloc IntPtr[1];
-            *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(drawCall);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BrisaFen.Nature.Rendering.InstanceRenderer<T>.NativeMethodInfoPtr_OnRenderBatch_Protected_Abstract_Virtual_New_Void_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(drawCall);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BrisaFen.Nature.Rendering.InstanceRenderer<T>.NativeMethodInfoPtr_OnRenderBatch_Protected_Abstract_Virtual_New_Void_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -247,8 +247,8 @@ namespace BrisaFen.Nature.Rendering
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
             IntPtr* ptr = stackalloc IntPtr[1];
-            *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(instance);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BrisaFen.Nature.Rendering.InstanceRenderer<T>.NativeMethodInfoPtr_AddInstance_Protected_Abstract_Virtual_New_Void_IInstance_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(instance);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BrisaFen.Nature.Rendering.InstanceRenderer<T>.NativeMethodInfoPtr_AddInstance_Protected_Abstract_Virtual_New_Void_IInstance_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -263,10 +263,10 @@ namespace BrisaFen.Nature.Rendering
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
             IntPtr* ptr = stackalloc IntPtr[3];
-            *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(culler);
-            *(IntPtr*)((byte*)ptr + (nint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(zone);
-            *(IntPtr*)((byte*)ptr + (nint)2 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(instances);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(BrisaFen.Nature.Rendering.InstanceRenderer<T>.NativeMethodInfoPtr_CullInstances_Private_Void_ICuller_Zone_List_1_IInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(culler);
+            ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(zone);
+            ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(instances);
+            IL2CPP.il2cpp_runtime_invoke(BrisaFen.Nature.Rendering.InstanceRenderer<T>.NativeMethodInfoPtr_CullInstances_Private_Void_ICuller_Zone_List_1_IInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -286,12 +286,12 @@ namespace BrisaFen.Nature.Rendering
         {
             get
             {
-                IntPtr obj = ((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BrisaFen.Nature.Rendering.InstanceRenderer<T>.NativeFieldInfoPtr_DrawCalls);
+                IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BrisaFen.Nature.Rendering.InstanceRenderer<T>.NativeFieldInfoPtr_DrawCalls);
                 IntPtr ptr = *(IntPtr*)obj;
                 Il2CppSystem.Collections.Generic.Dictionary<int, T> result;
                 // A zero pointer means the native field is unset, and it maps to null and not to
                 // an empty dictionary.
-                if (ptr == (IntPtr)0)
+                if (ptr == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -320,7 +320,7 @@ namespace BrisaFen.Nature.Rendering
         {
             get
             {
-                IntPtr ptr = ((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BrisaFen.Nature.Rendering.InstanceRenderer<T>.NativeFieldInfoPtr__CopyPreviousData_k__BackingField);
+                IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BrisaFen.Nature.Rendering.InstanceRenderer<T>.NativeFieldInfoPtr__CopyPreviousData_k__BackingField);
                 return *(bool*)ptr;
             }
             set
@@ -335,7 +335,7 @@ namespace BrisaFen.Nature.Rendering
         {
             get
             {
-                IntPtr ptr = ((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BrisaFen.Nature.Rendering.InstanceRenderer<T>.NativeFieldInfoPtr__ClearRenderTarget_k__BackingField);
+                IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BrisaFen.Nature.Rendering.InstanceRenderer<T>.NativeFieldInfoPtr__ClearRenderTarget_k__BackingField);
                 return *(bool*)ptr;
             }
             set
@@ -349,7 +349,7 @@ namespace BrisaFen.Nature.Rendering
         {
             get
             {
-                IntPtr ptr = ((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BrisaFen.Nature.Rendering.InstanceRenderer<T>.NativeFieldInfoPtr__ClearColor_k__BackingField);
+                IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BrisaFen.Nature.Rendering.InstanceRenderer<T>.NativeFieldInfoPtr__ClearColor_k__BackingField);
                 return *(Color*)ptr;
             }
             set
@@ -364,10 +364,10 @@ namespace BrisaFen.Nature.Rendering
         {
             get
             {
-                IntPtr obj = ((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BrisaFen.Nature.Rendering.InstanceRenderer<T>.NativeFieldInfoPtr__material);
+                IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BrisaFen.Nature.Rendering.InstanceRenderer<T>.NativeFieldInfoPtr__material);
                 IntPtr ptr = *(IntPtr*)obj;
                 Material result;
-                if (ptr == (IntPtr)0)
+                if (ptr == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -392,10 +392,10 @@ namespace BrisaFen.Nature.Rendering
         {
             get
             {
-                IntPtr obj = ((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BrisaFen.Nature.Rendering.InstanceRenderer<T>.NativeFieldInfoPtr__commandBuffer);
+                IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BrisaFen.Nature.Rendering.InstanceRenderer<T>.NativeFieldInfoPtr__commandBuffer);
                 IntPtr ptr = *(IntPtr*)obj;
                 UnityEngine.Rendering.CommandBuffer result;
-                if (ptr == (IntPtr)0)
+                if (ptr == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -416,10 +416,10 @@ namespace BrisaFen.Nature.Rendering
         {
             get
             {
-                IntPtr obj = ((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BrisaFen.Nature.Rendering.InstanceRenderer<T>.NativeFieldInfoPtr__camera);
+                IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BrisaFen.Nature.Rendering.InstanceRenderer<T>.NativeFieldInfoPtr__camera);
                 IntPtr ptr = *(IntPtr*)obj;
                 Camera result;
-                if (ptr == (IntPtr)0)
+                if (ptr == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -440,10 +440,10 @@ namespace BrisaFen.Nature.Rendering
         {
             get
             {
-                IntPtr obj = ((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BrisaFen.Nature.Rendering.InstanceRenderer<T>.NativeFieldInfoPtr__blitMaterial);
+                IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BrisaFen.Nature.Rendering.InstanceRenderer<T>.NativeFieldInfoPtr__blitMaterial);
                 IntPtr ptr = *(IntPtr*)obj;
                 Material result;
-                if (ptr == (IntPtr)0)
+                if (ptr == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -468,10 +468,10 @@ namespace BrisaFen.Nature.Rendering
         {
             get
             {
-                IntPtr obj = ((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BrisaFen.Nature.Rendering.InstanceRenderer<T>.NativeFieldInfoPtr__culler);
+                IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BrisaFen.Nature.Rendering.InstanceRenderer<T>.NativeFieldInfoPtr__culler);
                 IntPtr ptr = *(IntPtr*)obj;
                 ICuller result;
-                if (ptr == (IntPtr)0)
+                if (ptr == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -496,7 +496,7 @@ namespace BrisaFen.Nature.Rendering
         {
             get
             {
-                IntPtr ptr = ((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BrisaFen.Nature.Rendering.InstanceRenderer<T>.NativeFieldInfoPtr__time);
+                IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BrisaFen.Nature.Rendering.InstanceRenderer<T>.NativeFieldInfoPtr__time);
                 return *(float*)ptr;
             }
             set
