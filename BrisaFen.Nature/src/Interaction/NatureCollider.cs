@@ -151,13 +151,12 @@ namespace BrisaFen.Nature.Interaction
                 // The result is discarded. The call only makes sure the wrapper still points at a
                 // native object before the invoke.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr VALUE_ARRAY_EXCEPTION;
-                System.IntPtr* VALUE_POINTER_INVOKE_PARAMS = null;
-                System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Shape_Public_get_ShapeSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) VALUE_POINTER_INVOKE_PARAMS, out VALUE_ARRAY_EXCEPTION);
+                System.IntPtr exception;
+                System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Shape_Public_get_ShapeSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 // A native exception is rethrown here as a managed one, before the returned
                 // pointer is unboxed. Moving the return above this line would unbox an invalid
                 // result.
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VALUE_ARRAY_EXCEPTION);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native getter returns its struct boxed, so the value is copied out of the
                 // box. This assumes the result is never a zero pointer.
                 return *(ShapeSource*)IL2CPP.il2cpp_object_unbox(__result);
@@ -167,23 +166,22 @@ namespace BrisaFen.Nature.Interaction
         { [CallerCount(0)] get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr VALUE_ARRAY_EXCEPTION;
-                System.IntPtr* VALUE_POINTER_INVOKE_PARAMS = null;
-                System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Mesh_Public_get_Mesh_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) VALUE_POINTER_INVOKE_PARAMS, out VALUE_ARRAY_EXCEPTION); Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VALUE_ARRAY_EXCEPTION);
+                System.IntPtr exception;
+                System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Mesh_Public_get_Mesh_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception); Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Unlike the value-typed getters, a zero result is valid here and becomes null.
                 return __result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Mesh>(__result);
                 }
             [CallerCount(22)][CachedScanResults(RefRangeStart = 7130 , RefRangeEnd = 7152 , XrefRangeStart = 7130 , XrefRangeEnd = 7152 , MetadataInitTokenRva = 0 , MetadataInitFlagRva = 0) ] set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr VALUE_ARRAY_EXCEPTION;
+                System.IntPtr exception;
                 // The parameter block holds one slot, the mesh argument. It lives on the stack, so
                 // it is valid only for the duration of the invoke.
-                System.IntPtr* VALUE_POINTER_INVOKE_PARAMS = stackalloc System.IntPtr[1];
+                System.IntPtr* args = stackalloc System.IntPtr[1];
                 // A null mesh is passed as a zero pointer.
-                VALUE_POINTER_INVOKE_PARAMS[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Mesh_Public_set_Void_Mesh_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) VALUE_POINTER_INVOKE_PARAMS, out VALUE_ARRAY_EXCEPTION);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VALUE_ARRAY_EXCEPTION);
+                args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Mesh_Public_set_Void_Mesh_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             } 
         }
     /// <summary>
@@ -193,10 +191,9 @@ namespace BrisaFen.Nature.Interaction
     public virtual unsafe UnityEngine.Matrix4x4 Matrix { [CallerCount(0)] get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr VALUE_ARRAY_EXCEPTION;
-            System.IntPtr* VALUE_POINTER_INVOKE_PARAMS = null;
-            System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Matrix_Public_Virtual_Final_New_get_Matrix4x4_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) VALUE_POINTER_INVOKE_PARAMS, out VALUE_ARRAY_EXCEPTION);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VALUE_ARRAY_EXCEPTION);
+            System.IntPtr exception;
+            System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Matrix_Public_Virtual_Final_New_get_Matrix4x4_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(UnityEngine.Matrix4x4*)IL2CPP.il2cpp_object_unbox(__result);
             
             }
@@ -204,10 +201,9 @@ namespace BrisaFen.Nature.Interaction
     { [CallerCount(0)] get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr VALUE_ARRAY_EXCEPTION;
-            System.IntPtr* VALUE_POINTER_INVOKE_PARAMS = null;
-            System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Bounds_Public_get_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) VALUE_POINTER_INVOKE_PARAMS, out VALUE_ARRAY_EXCEPTION);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VALUE_ARRAY_EXCEPTION);
+            System.IntPtr exception;
+            System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Bounds_Public_get_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(UnityEngine.Bounds*)IL2CPP.il2cpp_object_unbox(__result);
             
             }
@@ -215,10 +211,9 @@ namespace BrisaFen.Nature.Interaction
     { [CallerCount(0)] get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr VALUE_ARRAY_EXCEPTION;
-            System.IntPtr* VALUE_POINTER_INVOKE_PARAMS = null;
-            System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TrailDuration_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) VALUE_POINTER_INVOKE_PARAMS, out VALUE_ARRAY_EXCEPTION);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VALUE_ARRAY_EXCEPTION);
+            System.IntPtr exception;
+            System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TrailDuration_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(float*)IL2CPP.il2cpp_object_unbox(__result);
             
             }
@@ -226,10 +221,9 @@ namespace BrisaFen.Nature.Interaction
     { [CallerCount(0)] get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr VALUE_ARRAY_EXCEPTION;
-            System.IntPtr* VALUE_POINTER_INVOKE_PARAMS = null;
-            System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PreviousMatrix_Protected_get_Matrix4x4_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) VALUE_POINTER_INVOKE_PARAMS, out VALUE_ARRAY_EXCEPTION);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VALUE_ARRAY_EXCEPTION);
+            System.IntPtr exception;
+            System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PreviousMatrix_Protected_get_Matrix4x4_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(UnityEngine.Matrix4x4*)IL2CPP.il2cpp_object_unbox(__result);
             
             }
@@ -237,10 +231,9 @@ namespace BrisaFen.Nature.Interaction
     { [CallerCount(0)] get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr VALUE_ARRAY_EXCEPTION;
-            System.IntPtr* VALUE_POINTER_INVOKE_PARAMS = null;
-            System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsVisible_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) VALUE_POINTER_INVOKE_PARAMS, out VALUE_ARRAY_EXCEPTION);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VALUE_ARRAY_EXCEPTION);
+            System.IntPtr exception;
+            System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsVisible_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(__result);
             
             }
@@ -252,10 +245,9 @@ namespace BrisaFen.Nature.Interaction
     [CallerCount(0)][CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0 , XrefRangeEnd = 0 , MetadataInitTokenRva = 0 , MetadataInitFlagRva = 0) ]public unsafe void ResetBounds()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr VALUE_ARRAY_EXCEPTION;
-        System.IntPtr* VALUE_POINTER_INVOKE_PARAMS = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetBounds_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) VALUE_POINTER_INVOKE_PARAMS, out VALUE_ARRAY_EXCEPTION);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VALUE_ARRAY_EXCEPTION);
+        System.IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetBounds_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     /// <summary>
     /// This forwards to the native handler. Calling it by hand runs the native enable logic again,
@@ -264,10 +256,9 @@ namespace BrisaFen.Nature.Interaction
     [CallerCount(0)][CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1269150 , XrefRangeEnd = 1269160 , MetadataInitTokenRva = 0 , MetadataInitFlagRva = 0) ]public unsafe void OnEnable()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr VALUE_ARRAY_EXCEPTION;
-        System.IntPtr* VALUE_POINTER_INVOKE_PARAMS = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) VALUE_POINTER_INVOKE_PARAMS, out VALUE_ARRAY_EXCEPTION);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VALUE_ARRAY_EXCEPTION);
+        System.IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     /// <summary>
     /// This is the counterpart of OnEnable. It runs the native disable logic on every call.
@@ -275,10 +266,9 @@ namespace BrisaFen.Nature.Interaction
     [CallerCount(0)][CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1269160 , XrefRangeEnd = 1269168 , MetadataInitTokenRva = 0 , MetadataInitFlagRva = 0) ]public unsafe void OnDisable()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr VALUE_ARRAY_EXCEPTION;
-        System.IntPtr* VALUE_POINTER_INVOKE_PARAMS = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) VALUE_POINTER_INVOKE_PARAMS, out VALUE_ARRAY_EXCEPTION);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VALUE_ARRAY_EXCEPTION);
+        System.IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     /// <summary>
     /// This runs the native per-frame update once per call, independent of the engine's own
@@ -287,10 +277,9 @@ namespace BrisaFen.Nature.Interaction
     [CallerCount(0)][CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1269168 , XrefRangeEnd = 1269174 , MetadataInitTokenRva = 0 , MetadataInitFlagRva = 0) ]public unsafe void LateUpdate()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr VALUE_ARRAY_EXCEPTION;
-        System.IntPtr* VALUE_POINTER_INVOKE_PARAMS = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) VALUE_POINTER_INVOKE_PARAMS, out VALUE_ARRAY_EXCEPTION);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VALUE_ARRAY_EXCEPTION);
+        System.IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     /// <summary>
     /// This forwards to the native gizmo drawing. It produces output only where the engine draws
@@ -299,18 +288,16 @@ namespace BrisaFen.Nature.Interaction
     [CallerCount(0)][CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1269174 , XrefRangeEnd = 1269207 , MetadataInitTokenRva = 0 , MetadataInitFlagRva = 0) ]public unsafe void OnDrawGizmosSelected()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr VALUE_ARRAY_EXCEPTION;
-        System.IntPtr* VALUE_POINTER_INVOKE_PARAMS = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) VALUE_POINTER_INVOKE_PARAMS, out VALUE_ARRAY_EXCEPTION);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VALUE_ARRAY_EXCEPTION);
+        System.IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     [CallerCount(0)][CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1269207 , XrefRangeEnd = 1269208 , MetadataInitTokenRva = 0 , MetadataInitFlagRva = 0) ]public unsafe void OnValidate()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr VALUE_ARRAY_EXCEPTION;
-        System.IntPtr* VALUE_POINTER_INVOKE_PARAMS = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) VALUE_POINTER_INVOKE_PARAMS, out VALUE_ARRAY_EXCEPTION);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VALUE_ARRAY_EXCEPTION);
+        System.IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     /// <summary>
     /// The object is allocated natively first, through the chained pointer constructor, and then
@@ -319,10 +306,9 @@ namespace BrisaFen.Nature.Interaction
     /// </summary>
     [CallerCount(0)][CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1269208 , XrefRangeEnd = 1269217 , MetadataInitTokenRva = 0 , MetadataInitFlagRva = 0) ]public unsafe NatureCollider() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NatureCollider>.NativeClassPtr))
     {
-        System.IntPtr VALUE_ARRAY_EXCEPTION;
-        System.IntPtr* VALUE_POINTER_INVOKE_PARAMS = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) VALUE_POINTER_INVOKE_PARAMS, out VALUE_ARRAY_EXCEPTION);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VALUE_ARRAY_EXCEPTION);
+        System.IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Shape_Public_get_ShapeSource_0;
 
