@@ -48,10 +48,9 @@ public class InteractionRenderer : InstanceRenderer<InteractionRenderer.Interact
         {
             IntPtr ptr = this.Pointer;
             IntPtr ptr2;
-            void** args = null;
             // The getter is invoked with no arguments; the float result comes back boxed and is
             // unboxed and read as a float on the next lines.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InteractionRenderer.NativeMethodInfoPtr_get_FadeSpeed_Public_get_Single_0, ptr, args, out ptr2);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InteractionRenderer.NativeMethodInfoPtr_get_FadeSpeed_Public_get_Single_0, ptr, null, out ptr2);
             Il2CppException.RaiseExceptionIfNecessary(ptr2);
             return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -65,11 +64,11 @@ public class InteractionRenderer : InstanceRenderer<InteractionRenderer.Interact
         // The argument array lives on the stack and holds native object pointers only, so it must
         // not outlive this call.
         IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)interactionCamera);
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(interactionCamera);
         IntPtr ptr2;
         // The constructor is called directly rather than through virtual lookup, since
         // constructors are never dispatched virtually.
-        IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(InteractionRenderer.NativeMethodInfoPtr__ctor_Public_Void_InteractionCamera_0, this.Pointer, (void**)ptr, out ptr2);
+        IL2CPP.il2cpp_runtime_invoke(InteractionRenderer.NativeMethodInfoPtr__ctor_Public_Void_InteractionCamera_0, this.Pointer, (void**)ptr, out ptr2);
         // A native exception becomes a managed one here; the native object is already allocated,
         // so a failed constructor still leaves an allocated object behind.
         Il2CppException.RaiseExceptionIfNecessary(ptr2);
@@ -87,7 +86,7 @@ public class InteractionRenderer : InstanceRenderer<InteractionRenderer.Interact
         ptr2[2] = ((data != null) ? data.Pointer : IntPtr.Zero);
         // The method is resolved against this object's runtime class before the call, so a native
         // override of OnRender runs instead of the base body.
-        IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InteractionRenderer.NativeMethodInfoPtr_OnRender_Protected_Virtual_Void_Zone_Material_RenderTexture_0), ptr, (void**)ptr2, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InteractionRenderer.NativeMethodInfoPtr_OnRender_Protected_Virtual_Void_Zone_Material_RenderTexture_0), ptr, (void**)ptr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -101,7 +100,7 @@ public class InteractionRenderer : InstanceRenderer<InteractionRenderer.Interact
         IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtr(drawCall);
         IntPtr intPtr;
         void** ptr2 = (void**)(&objectPointer);
-        IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InteractionRenderer.NativeMethodInfoPtr_OnRenderBatch_Protected_Virtual_Void_InteractionDrawCall_0), ptr, (void**)ptr2, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InteractionRenderer.NativeMethodInfoPtr_OnRenderBatch_Protected_Virtual_Void_InteractionDrawCall_0), ptr, ptr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -110,12 +109,10 @@ public class InteractionRenderer : InstanceRenderer<InteractionRenderer.Interact
     public unsafe override void AddInstance(IInstance instance)
     {
         IntPtr ptr = this.Pointer;
-        // The cast to Il2CppObjectBase lets an interface-typed instance be turned into its native
-        // pointer.
-        IntPtr ptr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)instance);
+        IntPtr ptr2 = IL2CPP.Il2CppObjectBaseToPtr(instance);
         IntPtr intPtr;
         void** ptr3 = (void**)(&ptr2);
-        IntPtr ptr4 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InteractionRenderer.NativeMethodInfoPtr_AddInstance_Protected_Virtual_Void_IInstance_0), ptr, (void**)ptr3, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InteractionRenderer.NativeMethodInfoPtr_AddInstance_Protected_Virtual_Void_IInstance_0), ptr, ptr3, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -128,7 +125,7 @@ public class InteractionRenderer : InstanceRenderer<InteractionRenderer.Interact
         IntPtr* ptr3 = stackalloc IntPtr[2];
         *ptr3 = ((natureCollider != null) ? natureCollider.Pointer : IntPtr.Zero);
         ptr3[1] = ((collider != null) ? collider.Pointer : IntPtr.Zero);
-        IntPtr ptr4 = IL2CPP.il2cpp_runtime_invoke(InteractionRenderer.NativeMethodInfoPtr_AddCollider_Private_Void_NatureCollider_Collider_0, ptr, (void**)ptr3, out ptr2);
+        IL2CPP.il2cpp_runtime_invoke(InteractionRenderer.NativeMethodInfoPtr_AddCollider_Private_Void_NatureCollider_Collider_0, ptr, (void**)ptr3, out ptr2);
         Il2CppException.RaiseExceptionIfNecessary(ptr2);
     }
 
@@ -294,9 +291,8 @@ public class InteractionRenderer : InstanceRenderer<InteractionRenderer.Interact
         {
             IntPtr ptr = this.Pointer;
             IntPtr intPtr;
-            void** ptr2 = null;
             // Reset is dispatched virtually, so a native subclass's override runs.
-            IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InteractionRenderer.InteractionDrawCall.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), ptr, (void**)ptr2, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InteractionRenderer.InteractionDrawCall.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), ptr, null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -306,8 +302,7 @@ public class InteractionRenderer : InstanceRenderer<InteractionRenderer.Interact
         {
             IntPtr ptr = this.Pointer;
             IntPtr intPtr;
-            void** ptr2 = null;
-            IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(InteractionRenderer.InteractionDrawCall.NativeMethodInfoPtr__ctor_Public_Void_0, ptr, (void**)ptr2, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(InteractionRenderer.InteractionDrawCall.NativeMethodInfoPtr__ctor_Public_Void_0, ptr, null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -382,7 +377,7 @@ public class InteractionRenderer : InstanceRenderer<InteractionRenderer.Interact
             ptr2[1] = ((instances != null) ? instances.Pointer : IntPtr.Zero);
             // Cull is invoked without virtual lookup, even though it is declared virtual, so a
             // managed override is not reached from native callers through this path.
-            IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(InteractionRenderer.InteractionCuller.NativeMethodInfoPtr_Cull_Public_Virtual_Final_New_Void_Zone_List_1_IInstance_0, ptr, (void**)ptr2, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(InteractionRenderer.InteractionCuller.NativeMethodInfoPtr_Cull_Public_Virtual_Final_New_Void_Zone_List_1_IInstance_0, ptr, (void**)ptr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -392,8 +387,7 @@ public class InteractionRenderer : InstanceRenderer<InteractionRenderer.Interact
         {
             IntPtr ptr = this.Pointer;
             IntPtr intPtr;
-            void** ptr2 = null;
-            IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(InteractionRenderer.InteractionCuller.NativeMethodInfoPtr__ctor_Public_Void_0, ptr, (void**)ptr2, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(InteractionRenderer.InteractionCuller.NativeMethodInfoPtr__ctor_Public_Void_0, ptr, null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
