@@ -30,10 +30,7 @@ namespace BrisaFen.Nature.Overlay
 
 		static OverlayCamera()
 		{
-			string className = "OverlayCamera";
-			string assemblyName = "BrisaFen.Nature.dll";
-			string @namespace = "BrisaFen.Nature.Overlay";
-			Il2CppClassPointerStore<OverlayCamera>.NativeClassPtr = IL2CPP.GetIl2CppClass(assemblyName, @namespace, className);
+			Il2CppClassPointerStore<OverlayCamera>.NativeClassPtr = IL2CPP.GetIl2CppClass("BrisaFen.Nature.dll", "BrisaFen.Nature.Overlay", "OverlayCamera");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<OverlayCamera>.NativeClassPtr);
 			// Resolved even though no member of this class calls it.
 			OverlayCamera.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OverlayCamera>.NativeClassPtr, 100663615);

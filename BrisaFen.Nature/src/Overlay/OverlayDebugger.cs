@@ -16,8 +16,8 @@ namespace BrisaFen.Nature.Overlay
 		{
 			// Throws on a null or destroyed wrapper before the invoke, so a dead proxy fails here
 			// rather than in native code.
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-			IL2CPP.il2cpp_runtime_invoke(OverlayDebugger.NativeMethodInfoPtr_OnGUI_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out var ___exception);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_runtime_invoke(OverlayDebugger.NativeMethodInfoPtr_OnGUI_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
 			// A native exception comes back through the out parameter and is rethrown here as a
 			// managed exception.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
@@ -27,8 +27,8 @@ namespace BrisaFen.Nature.Overlay
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1267816, XrefRangeEnd = 1267843, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void OnDrawGizmos()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-			IL2CPP.il2cpp_runtime_invoke(OverlayDebugger.NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out var ___exception);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_runtime_invoke(OverlayDebugger.NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
 		}
 
@@ -44,7 +44,7 @@ namespace BrisaFen.Nature.Overlay
 		[CachedScanResults(RefRangeStart = 137, RefRangeEnd = 143, XrefRangeStart = 137, XrefRangeEnd = 143, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe OverlayDebugger() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OverlayDebugger>.NativeClassPtr))
 		{
-			IL2CPP.il2cpp_runtime_invoke(OverlayDebugger.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out var ___exception);
+			IL2CPP.il2cpp_runtime_invoke(OverlayDebugger.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
 		}
 
@@ -60,10 +60,7 @@ namespace BrisaFen.Nature.Overlay
 		/// </summary>
 		static OverlayDebugger()
 		{
-			string className = "OverlayDebugger";
-			string assemblyName = "BrisaFen.Nature.dll";
-			string @namespace = "BrisaFen.Nature.Overlay";
-			Il2CppClassPointerStore<OverlayDebugger>.NativeClassPtr = IL2CPP.GetIl2CppClass(assemblyName, @namespace, className);
+			Il2CppClassPointerStore<OverlayDebugger>.NativeClassPtr = IL2CPP.GetIl2CppClass("BrisaFen.Nature.dll", "BrisaFen.Nature.Overlay", "OverlayDebugger");
 			// Runs native static initialization before any method handle is used.
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<OverlayDebugger>.NativeClassPtr);
 			// Each token picks one method in the native metadata and must match that assembly's
