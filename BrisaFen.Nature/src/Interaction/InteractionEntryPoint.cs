@@ -280,8 +280,7 @@ namespace BrisaFen.Nature.Interaction
             {
                 // Value fields are read straight from object memory at the runtime-reported
                 // offset.
-                nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteractionEntryPoint.NativeFieldInfoPtr__resolution));
-                return *(int*)num;
+                return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteractionEntryPoint.NativeFieldInfoPtr__resolution));
             }
             // A plain store is enough here because an int holds no reference the collector has to
             // track.
@@ -294,8 +293,7 @@ namespace BrisaFen.Nature.Interaction
         {
             get
             {
-                nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteractionEntryPoint.NativeFieldInfoPtr__pixelsPerUnit));
-                return *(float*)num;
+                return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteractionEntryPoint.NativeFieldInfoPtr__pixelsPerUnit));
             }
             set
             {
@@ -306,8 +304,7 @@ namespace BrisaFen.Nature.Interaction
         {
             get
             {
-                nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteractionEntryPoint.NativeFieldInfoPtr__popupSpeed));
-                return *(float*)num;
+                return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteractionEntryPoint.NativeFieldInfoPtr__popupSpeed));
             }
             set
             {
@@ -318,8 +315,7 @@ namespace BrisaFen.Nature.Interaction
         {
             get
             {
-                nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteractionEntryPoint.NativeFieldInfoPtr__enabled));
-                return *(bool*)num;
+                return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteractionEntryPoint.NativeFieldInfoPtr__enabled));
             }
             set
             {
